@@ -5,7 +5,7 @@ var page = new AppXamarin1.App().MainPage;
 var views = ((StackLayout)page.Content).Children;
 Console.WriteLine("ContentPage BackgroundColor=" + page.BackgroundColor);
 foreach (var view in views) {
-Console.WriteLine(view.GetType().Name + string.Concat(view.GetType().GetFields().Where(f => f.GetValue(view) != null).Select(f => " " + f.Name + "=" + f.GetValue(view))));
+Console.WriteLine(view.GetType().Name + string.Concat(from f in view.GetType().GetFields() let value = f.GetValue(view) where value != null select " " + f.Name + "=" + value));
 }
 var button = (Button)views[1];
 while (Console.ReadLine() != null) {
