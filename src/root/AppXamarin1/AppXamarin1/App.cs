@@ -6,7 +6,6 @@ private Button button1;
 public App() {
 var label = new Label{ Text = "Olá , Xamarin Forms !", TextColor = Color.Red, FontSize = 20 };
 label.VerticalOptions = LayoutOptions.Center;
-var layout = this;
 var entry = new Entry{ Placeholder = "Quase tudo para .Net" };
 entry.Keyboard = Keyboard.Text;
 entry.VerticalOptions = LayoutOptions.CenterAndExpand;
@@ -25,7 +24,7 @@ button.Text = "http://www.lanvevio.example";
 button.FontSize = Device.GetNamedSize (NamedSize.Medium, typeof(Button));
 button.VerticalOptions = LayoutOptions.Fill;
 button.HorizontalOptions = LayoutOptions.Center;
-layout.button1 = button;
+button1 = button;
 button1.Clicked += this.Button_Clicked;
 var page = new ContentPage();
 page.BackgroundColor = Color.Silver;
